@@ -41,6 +41,9 @@ namespace PanelBarTest
 
         private void infoButton_Click(object sender, RoutedEventArgs e)
         {
+            string info = string.Join("\n", this.radPanelBar_DepositDetails.Items.Cast<RadPanelBarItem>()
+                .Select(item => item.Header + ": " + item.Items.Count));
+            MessageBox.Show(info, "Info");
         }
     }
 
