@@ -15,7 +15,7 @@ namespace PanelBarTest
             // This query is deferred. It yields Item0 to Item99 and builds new DataItem objects
             // each time it is enumerated.
             this.RadPanelBarItem_AccountDetails.ItemsSource =
-                Enumerable.Range(0, 100).Select(x => new DataItem() { Name = string.Format("Item" + x) });
+                Enumerable.Range(0, 100).Select(x => new DataItem() { Name = "Item" + x });
         }
 
         private void PopulateFirstBarItem()
