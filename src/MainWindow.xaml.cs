@@ -41,7 +41,7 @@ namespace PanelBarTest
 
         private void infoButton_Click(object sender, RoutedEventArgs e)
         {
-            string info = string.Join("\n", this.radPanelBar_DepositDetails.Items.Cast<RadPanelBarItem>()
+            string info = string.Join("\n", this.radPanelBar.Items.Cast<RadPanelBarItem>()
                 .Select(item => item.Header + ": " + item.Items.Count));
             MessageBox.Show(info, "Info");
         }
